@@ -10,26 +10,26 @@ namespace 柒幻_几何精灵_2018 {
         /// </summary>
         private void Frmmain_Load(object sender, EventArgs e) {
             //定义控件
-            lbls_lbi.Add(lbi1);
-            lbls_lbi.Add(lbi2);
-            lbls_lbi.Add(lbi3);
-            lbls_lbi.Add(lbi4);
-            lbls_lbi.Add(lbi5);
-            lbls_lbs.Add(lbs1);
-            lbls_lbs.Add(lbs2);
-            lbls_lbs.Add(lbs3);
-            lbls_lbs.Add(lbs4);
-            lbls_lbs.Add(lbs5);
-            lbls_lbn.Add(lbn1);
-            lbls_lbn.Add(lbn2);
-            lbls_lbn.Add(lbn3);
-            lbls_lbn.Add(lbn4);
-            lbls_lbn.Add(lbn5);
-            txts_tbn.Add(tbn1);
-            txts_tbn.Add(tbn2);
-            txts_tbn.Add(tbn3);
-            txts_tbn.Add(tbn4);
-            txts_tbn.Add(tbn5);
+            InfoLabels.Add(lbi1);
+            InfoLabels.Add(lbi2);
+            InfoLabels.Add(lbi3);
+            InfoLabels.Add(lbi4);
+            InfoLabels.Add(lbi5);
+            ValueLabels.Add(ResultLabel1);
+            ValueLabels.Add(ResultLabel2);
+            ValueLabels.Add(ResultLabel3);
+            ValueLabels.Add(ResultLabel4);
+            ValueLabels.Add(ResultLabel5);
+            NameLabels.Add(lbn1);
+            NameLabels.Add(lbn2);
+            NameLabels.Add(lbn3);
+            NameLabels.Add(lbn4);
+            NameLabels.Add(lbn5);
+            InputBoxes.Add(InputBox1);
+            InputBoxes.Add(InputBox2);
+            InputBoxes.Add(InputBox3);
+            InputBoxes.Add(InputBox4);
+            InputBoxes.Add(InputBox5);
             lbls_lbii.Add(lbii1);
             lbls_lbii.Add(lbii2);
             lbls_lbii.Add(lbii3);
@@ -62,8 +62,8 @@ namespace 柒幻_几何精灵_2018 {
             dlgopen.InitialDirectory = Application.StartupPath;
             dlgsave.InitialDirectory = Application.StartupPath;
             activedrawlength(0);
-            err0.Size = new Size(pf_GC.Width, 30);
-            err0.Location = new Point(0, pf_GC.Height - 30);
+            ErrorLabel.Size = new Size(pf_GC.Width, 30);
+            ErrorLabel.Location = new Point(0, pf_GC.Height - 30);
             err1.Size = new Size(pf_FG.Width, 30);
             err1.Location = new Point(0, pf_FG.Height - 30);
             rtb.AutoWordSelection = false;

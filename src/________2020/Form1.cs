@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -230,6 +231,126 @@ namespace 柒幻_几何精灵_2018
             {
 
             }
+        }
+
+        private void TxCGFC_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyValue == 13)//Enter
+            {
+                string tab = "    ";
+                string command = commandTextBox.Text.Trim();
+                string name = command.Split(' ')[0];
+                int count = resultListBox.Items.Count + 1;
+                resultListBox.Items.Add(command);
+                try
+                {
+                    string[] strSplit = command.Substring(name.Length).Replace(".pi", Convert.ToString(Math.PI)).Replace(".e", Convert.ToString(Math.E)).Replace("ans", Convert.ToString(lastAnswer)).Split(',');
+                    double[] num = new double[strSplit.Length];
+                    for (int i = 0; i < num.Length; i++)
+                        num[i] = Convert.ToDouble(strSplit[i]);
+                    switch (name)
+                    {
+                        case "sum":
+                        case "prod":
+                        case "max":
+                        case "min":
+                        case "gcd":
+                        case "lcm":
+                            CGFC_basis(name.Length, name);
+                            break;
+                        case "g.shape":
+                            new EventHandler[] { Ctriangle_Click, Cquadrilateral_Click, Ccircle_Click }[(int)num[0]](this, new EventArgs());
+                            Combotype.SelectedIndex = (int)num[1];
+                            shapeKind = (byte)(new int[] { 0, 3, 7 }[(int)num[0]] + num[1]);
+                            resultListBox.Items.Add(tab + lbltype0.Text);
+                            break;
+                        case "g.method":
+                            Combomethod.SelectedIndex = (int)num[0];
+                            smd = (byte)num[0];
+                            resultListBox.Items.Add(tab + lblmethod.Text);
+                            break;
+                        case "g.print":
+                            for (int i = 0; i < 5; i++)
+                                InputBoxes[i].Text = i < num.Length ? Convert.ToString(num[i]) : "";
+                            Calc_Click(this, new EventArgs());
+                            CGFC_print(pf_GC, ErrorLabel, InfoLabels, ValueLabels);
+                            break;
+                        case "f.type":
+                            new EventHandler[] { Clinearf_Click, Cquadriticf_Click, Csinef_Click, Ccosinef_Click, Ctangentf_Click, Cexpf_Click, Clogf_Click, Cinversef_Click }[(int)num[0]](this, new EventArgs());
+                            sfunc = (byte)num[0];
+                            resultListBox.Items.Add(tab + lbltype1.Text);
+                            break;
+                        case "f.abs":
+                            RadioButton rb = new RadioButton[] { Rb_FG_1, Rb_FG_2, Rb_FG_3 }[(int)num[0]];
+                            rb.Checked = true;
+                            resultListBox.Items.Add(tab + rb.Text);
+                            break;
+                        case "f.print":
+                            for (int i = 0; i < 4; i++)
+                                txts_tbnn[i].Text = i < num.Length ? Convert.ToString(num[i]) : "";
+                            Print_Click(this, new EventArgs());
+                            CGFC_print(pf_FG, err1, lbls_lbii, lbls_lbss);
+                            break;
+                        case "f.calc":
+                            inputTextBox.Text = Convert.ToString(num[0]);
+                            Calcf_Click(this, new EventArgs());
+                            if (CGFC_print(pn_FG, errorLabel, null, new List<Control> { resultLabel }))
+                                lastAnswer = Convert.ToDouble(resultLabel.Text.Substring(resultLabel.Text.IndexOf("= ") + 2));
+                            break;
+                        case "a.type":
+                            resultListBox.Items.Add(tab + new string[] { "等差数列", "等比数列" }[(int)num[0]]);
+                            sarr = (byte)num[0];
+                            readya = false;
+                            break;
+                        case "a.print":
+                            Coefficients[0] = num[0];
+                            Coefficients[1] = num[1];
+                            readya = true;
+                            resultListBox.Items.Add(tab + (sarr == 0 ? $"an = {num[0]}+(n-1)*{num[1]}" : $"an = {num[0]}*{num[1]}^(n-1)"));
+                            break;
+                        case "a.calc":
+                        case "a.isum":
+                            if (!readya)
+                            {
+                                resultListBox.Items.Add(tab + "未载入数列");
+                                break;
+                            }
+                            double n = num[0], a1 = Coefficients[0], d = Coefficients[1];
+                            if (name == "a.calc")
+                                lastAnswer = sarr == 0 ? a1 + (n - 1) * d : a1 * Math.Pow(d, n - 1);
+                            else if (sarr == 0)
+                                lastAnswer = n * a1 + n * (n - 1) * d / 2;
+                            else
+                                lastAnswer = d == 1 ? n * a1 : a1 * (1 - Math.Pow(d, n)) / (1 - d);
+                            resultListBox.Items.Add(tab + lastAnswer);
+                            break;
+                    }
+                }
+                catch
+                {
+
+                }
+                if (resultListBox.Items.Count == count)
+                    resultListBox.Items.Add(tab + "输入有误");
+                commandTextBox.Clear();
+            }
+        }
+
+        // 页面隐藏时其中控件的 Visible 总为 false：暂时显示页面，读出页面上显示的结果
+        private bool CGFC_print(Control page, Control error, List<Control> names, List<Control> values)
+        {
+            string tab = "    ";
+            bool shown = page.Visible;
+            page.Visible = true;
+            bool ok = !error.Visible;
+            if (!ok)
+                resultListBox.Items.Add(tab + error.Text);
+            else
+                for (int i = 0; i < values.Count; i++)
+                    if (values[i].Visible)
+                        resultListBox.Items.Add(tab + (names != null && names[i].Visible ? names[i].Text + " " : "") + values[i].Text);
+            page.Visible = shown;
+            return ok;
         }
     }
 }

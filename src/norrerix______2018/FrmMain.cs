@@ -347,6 +347,9 @@ namespace 柒幻_几何精灵_2018
         private Label lblcalcf1;
         private ToolStripSeparator toolStripSeparator4;
         private ToolStripMenuItem 字体FToolStripMenuItem;
+        private ToolStripMenuItem 左对齐LToolStripMenuItem;
+        private ToolStripMenuItem 居中对齐CToolStripMenuItem;
+        private ToolStripMenuItem 右对齐RToolStripMenuItem;
         private Label helpcgfc;
         private Label lbl_pf_navigation_13;
         private RadioButton eclipse_btn_2;

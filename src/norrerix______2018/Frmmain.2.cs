@@ -67,30 +67,30 @@ namespace 柒幻_几何精灵_2018
         {
             for (int i = 0; i < 5; i++)
             {
-                lbls_lbs[i].Text = "-";
+                ValueLabels[i].Text = "-";
             }
-            err0.Visible = false;
+            ErrorLabel.Visible = false;
             if (!lbi2.Visible)
             {
-                lbs2.Visible = false;
+                ResultLabel2.Visible = false;
             }
             else
             {
                 if (!lbi3.Visible)
                 {
-                    lbs3.Visible = false;
+                    ResultLabel3.Visible = false;
                 }
                 else
                 {
                     if (!lbi4.Visible)
                     {
-                        lbs4.Visible = false;
+                        ResultLabel4.Visible = false;
                     }
                     else
                     {
                         if (!lbi5.Visible)
                         {
-                            lbs5.Visible = false;
+                            ResultLabel5.Visible = false;
                         }
                     }
                 }
@@ -632,18 +632,18 @@ namespace 柒幻_几何精灵_2018
         #region 复制画板的文本
         private void cmdCopyall_Click(object sender, EventArgs e)
         {
-            if (tn.Text.Equals(""))
+            if (ResultBox.Text.Equals(""))
             {
                 return;
             }
             else
             {
-                Clipboard.SetDataObject(tn.Text, true);
+                Clipboard.SetDataObject(ResultBox.Text, true);
             }
         }
         private void cmdClearAll_Click(object sender, EventArgs e)
         {
-            tn.Clear();
+            ResultBox.Clear();
         }
         #endregion
         #region 主窗体
