@@ -111,7 +111,7 @@ namespace 柒幻_几何精灵_2018
                                 resultLabel.Text = $"f({x}) = {Math.Abs(a[0] / (x + a[1]) + a[2])}";
                                 break;
                             case 2:
-                                resultLabel.Text = $"f({x}) = {Math.Abs(a[0] / (Math.Abs(x) + a[1]) + a[2])}";
+                                resultLabel.Text = $"f({x}) = {a[0] / (Math.Abs(x) + a[1]) + a[2]}";
                                 break;
                         }
                         break;
@@ -242,6 +242,11 @@ namespace 柒幻_几何精灵_2018
                 string name = command.Split(' ')[0];
                 int count = resultListBox.Items.Count + 1;
                 resultListBox.Items.Add(command);
+                // 页面隐藏时其中控件的 Visible 总为 false：命令运行时暂时显示它所驱动的页面
+                Control[] pages = name.StartsWith("g.") ? new Control[] { pf_GC } : name.StartsWith("f.") ? new Control[] { pf_FG, pn_FG } : new Control[0];
+                bool[] shown = pages.Select(page => page.Visible).ToArray();
+                foreach (Control page in pages)
+                    page.Visible = true;
                 try
                 {
                     string[] strSplit = command.Substring(name.Length).Replace(".pi", Convert.ToString(Math.PI)).Replace(".e", Convert.ToString(Math.E)).Replace("ans", Convert.ToString(lastAnswer)).Split(',');
@@ -273,7 +278,7 @@ namespace 柒幻_几何精灵_2018
                             for (int i = 0; i < 5; i++)
                                 InputBoxes[i].Text = i < num.Length ? Convert.ToString(num[i]) : "";
                             Calc_Click(this, new EventArgs());
-                            CGFC_print(pf_GC, ErrorLabel, InfoLabels, ValueLabels);
+                            CGFC_print(ErrorLabel, InfoLabels, ValueLabels);
                             break;
                         case "f.type":
                             new EventHandler[] { Clinearf_Click, Cquadriticf_Click, Csinef_Click, Ccosinef_Click, Ctangentf_Click, Cexpf_Click, Clogf_Click, Cinversef_Click }[(int)num[0]](this, new EventArgs());
@@ -289,12 +294,12 @@ namespace 柒幻_几何精灵_2018
                             for (int i = 0; i < 4; i++)
                                 txts_tbnn[i].Text = i < num.Length ? Convert.ToString(num[i]) : "";
                             Print_Click(this, new EventArgs());
-                            CGFC_print(pf_FG, err1, lbls_lbii, lbls_lbss);
+                            CGFC_print(err1, lbls_lbii, lbls_lbss);
                             break;
                         case "f.calc":
                             inputTextBox.Text = Convert.ToString(num[0]);
                             Calcf_Click(this, new EventArgs());
-                            if (CGFC_print(pn_FG, errorLabel, null, new List<Control> { resultLabel }))
+                            if (CGFC_print(errorLabel, null, new List<Control> { resultLabel }))
                                 lastAnswer = Convert.ToDouble(resultLabel.Text.Substring(resultLabel.Text.IndexOf("= ") + 2));
                             break;
                         case "a.type":
@@ -330,18 +335,19 @@ namespace 柒幻_几何精灵_2018
                 {
 
                 }
+                for (int i = 0; i < pages.Length; i++)
+                    pages[i].Visible = shown[i];
                 if (resultListBox.Items.Count == count)
                     resultListBox.Items.Add(tab + "输入有误");
                 commandTextBox.Clear();
+                commandTextBox.Focus();
             }
         }
 
-        // 页面隐藏时其中控件的 Visible 总为 false：暂时显示页面，读出页面上显示的结果
-        private bool CGFC_print(Control page, Control error, List<Control> names, List<Control> values)
+        // 输出页面上显示的结果，或页面的错误提示
+        private bool CGFC_print(Control error, List<Control> names, List<Control> values)
         {
             string tab = "    ";
-            bool shown = page.Visible;
-            page.Visible = true;
             bool ok = !error.Visible;
             if (!ok)
                 resultListBox.Items.Add(tab + error.Text);
@@ -349,7 +355,6 @@ namespace 柒幻_几何精灵_2018
                 for (int i = 0; i < values.Count; i++)
                     if (values[i].Visible)
                         resultListBox.Items.Add(tab + (names != null && names[i].Visible ? names[i].Text + " " : "") + values[i].Text);
-            page.Visible = shown;
             return ok;
         }
     }

@@ -1,0 +1,122 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
+using 柒幻_几何精灵_2018;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    // Drives the real main window as a user would: each test gets its own window on its own UI thread.
+    static class Driver
+    {
+        public static void Run(Action<Frmmain> body)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                var form = new Frmmain();
+                try
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    body(form);
+                }
+                catch (Exception e) { failure = e; }
+                finally { form.Dispose(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                throw new Exception(failure.Message, failure);
+        }
+
+        // answers a modal dialog: runs once the dialog's own loop is turning
+        public static void Later(Action answer)
+        {
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) => { timer.Stop(); answer(); };
+            timer.Start();
+        }
+
+        // what the screen shows over a control (the program draws straight onto it)
+        public static System.Collections.Generic.IEnumerable<System.Drawing.Color> Screen(Control control)
+        {
+            using (var shot = new System.Drawing.Bitmap(control.Width, control.Height))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(shot))
+                    g.CopyFromScreen(control.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, shot.Size);
+                for (int x = 0; x < shot.Width; x++)
+                    for (int y = 0; y < shot.Height; y++)
+                        yield return shot.GetPixel(x, y);
+            }
+        }
+
+        public static T Get<T>(this Form form, string name) where T : class
+        {
+            var control = form.Controls.Find(name, true).FirstOrDefault(c => c.Name == name);
+            if (control != null)
+                return (T)(object)control;
+            return (T)(object)Items(form).First(i => i.Name == name);
+        }
+
+        static System.Collections.Generic.IEnumerable<ToolStripItem> Items(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is ToolStrip strip)
+                    foreach (ToolStripItem i in All(strip.Items)) yield return i;
+                foreach (var i in Items(c)) yield return i;
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<ToolStripItem> All(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                yield return i;
+                if (i is ToolStripDropDownItem d)
+                    foreach (var k in All(d.DropDownItems)) yield return k;
+            }
+        }
+
+        // a click as the user makes it: buttons through PerformClick (which needs them shown), labels and menu items by name
+        public static void ClickOn(this Form form, string name)
+        {
+            var target = form.Get<object>(name);
+            if (target is Button b)
+            {
+                Assert.True(b.Visible && b.Enabled, name + " is not shown");
+                b.PerformClick();
+            }
+            else if (target is ToolStripItem item)
+            {
+                Assert.True(item.Enabled, name + " is not enabled");
+                item.PerformClick();
+            }
+            else
+                Raise(target, "OnClick", EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        public static void Type(this Form form, string name, string text, bool enter = false)
+        {
+            var box = form.Get<Control>(name);
+            box.Text = text;
+            if (enter)
+                Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Application.DoEvents();
+        }
+
+        public static string Read(this Form form, string name) => form.Get<Control>(name).Text;
+
+        public static void Raise(object target, string method, EventArgs args) =>
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                .Invoke(target, new object[] { args });
+    }
+}
