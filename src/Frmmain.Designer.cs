@@ -365,6 +365,7 @@ namespace 柒幻_几何精灵_2018
             // 
             // 保存SToolStripMenuItem
             // 
+            this.保存SToolStripMenuItem.Enabled = false;
             this.保存SToolStripMenuItem.Name = "保存SToolStripMenuItem";
             this.保存SToolStripMenuItem.Text = "保存(&S)";
             this.保存SToolStripMenuItem.Click += new System.EventHandler(this.保存SToolStripMenuItem_Click);
@@ -400,12 +401,14 @@ namespace 柒幻_几何精灵_2018
             // 
             // 撤销UToolStripMenuItem
             // 
+            this.撤销UToolStripMenuItem.Enabled = false;
             this.撤销UToolStripMenuItem.Name = "撤销UToolStripMenuItem";
             this.撤销UToolStripMenuItem.Text = "撤销(&U)";
             this.撤销UToolStripMenuItem.Click += new System.EventHandler(this.撤销UToolStripMenuItem_Click);
             // 
             // 重做RToolStripMenuItem
             // 
+            this.重做RToolStripMenuItem.Enabled = false;
             this.重做RToolStripMenuItem.Name = "重做RToolStripMenuItem";
             this.重做RToolStripMenuItem.Text = "重做(&R)";
             this.重做RToolStripMenuItem.Click += new System.EventHandler(this.重做RToolStripMenuItem_Click);
@@ -416,30 +419,35 @@ namespace 柒幻_几何精灵_2018
             // 
             // 剪切TToolStripMenuItem
             // 
+            this.剪切TToolStripMenuItem.Enabled = false;
             this.剪切TToolStripMenuItem.Name = "剪切TToolStripMenuItem";
             this.剪切TToolStripMenuItem.Text = "剪切(&T)";
             this.剪切TToolStripMenuItem.Click += new System.EventHandler(this.剪切TToolStripMenuItem_Click);
             // 
             // 复制CToolStripMenuItem
             // 
+            this.复制CToolStripMenuItem.Enabled = false;
             this.复制CToolStripMenuItem.Name = "复制CToolStripMenuItem";
             this.复制CToolStripMenuItem.Text = "复制(&C)";
             this.复制CToolStripMenuItem.Click += new System.EventHandler(this.复制CToolStripMenuItem_Click);
             // 
             // 粘贴PToolStripMenuItem
             // 
+            this.粘贴PToolStripMenuItem.Enabled = false;
             this.粘贴PToolStripMenuItem.Name = "粘贴PToolStripMenuItem";
             this.粘贴PToolStripMenuItem.Text = "粘贴(&P)";
             this.粘贴PToolStripMenuItem.Click += new System.EventHandler(this.粘贴PToolStripMenuItem_Click);
             // 
             // 删除DToolStripMenuItem
             // 
+            this.删除DToolStripMenuItem.Enabled = false;
             this.删除DToolStripMenuItem.Name = "删除DToolStripMenuItem";
             this.删除DToolStripMenuItem.Text = "删除(&D)";
             this.删除DToolStripMenuItem.Click += new System.EventHandler(this.删除DToolStripMenuItem_Click);
             // 
             // 全选AToolStripMenuItem
             // 
+            this.全选AToolStripMenuItem.Enabled = false;
             this.全选AToolStripMenuItem.Name = "全选AToolStripMenuItem";
             this.全选AToolStripMenuItem.Text = "全选(&A)";
             this.全选AToolStripMenuItem.Click += new System.EventHandler(this.全选AToolStripMenuItem_Click);
@@ -459,18 +467,21 @@ namespace 柒幻_几何精灵_2018
             // 
             // 查找FToolStripMenuItem
             // 
+            this.查找FToolStripMenuItem.Enabled = false;
             this.查找FToolStripMenuItem.Name = "查找FToolStripMenuItem";
             this.查找FToolStripMenuItem.Text = "查找(&F)";
             this.查找FToolStripMenuItem.Click += new System.EventHandler(this.查找FToolStripMenuItem_Click);
             // 
             // 快速查找ToolStripMenuItem
             // 
+            this.快速查找ToolStripMenuItem.Enabled = false;
             this.快速查找ToolStripMenuItem.Name = "快速查找ToolStripMenuItem";
             this.快速查找ToolStripMenuItem.Text = "快速查找";
             this.快速查找ToolStripMenuItem.Click += new System.EventHandler(this.快速查找ToolStripMenuItem_Click);
             // 
             // 替换RToolStripMenuItem
             // 
+            this.替换RToolStripMenuItem.Enabled = false;
             this.替换RToolStripMenuItem.Name = "替换RToolStripMenuItem";
             this.替换RToolStripMenuItem.Text = "替换(&R)";
             this.替换RToolStripMenuItem.Click += new System.EventHandler(this.替换RToolStripMenuItem_Click);
@@ -489,12 +500,14 @@ namespace 柒幻_几何精灵_2018
             // 
             // 转成大写ToolStripMenuItem
             // 
+            this.转成大写ToolStripMenuItem.Enabled = false;
             this.转成大写ToolStripMenuItem.Name = "转成大写ToolStripMenuItem";
             this.转成大写ToolStripMenuItem.Text = "转成大写";
             this.转成大写ToolStripMenuItem.Click += new System.EventHandler(this.转成大写ToolStripMenuItem_Click);
             // 
             // 转成小写ToolStripMenuItem
             // 
+            this.转成小写ToolStripMenuItem.Enabled = false;
             this.转成小写ToolStripMenuItem.Name = "转成小写ToolStripMenuItem";
             this.转成小写ToolStripMenuItem.Text = "转成小写";
             this.转成小写ToolStripMenuItem.Click += new System.EventHandler(this.转成小写ToolStripMenuItem_Click);
@@ -510,18 +523,21 @@ namespace 柒幻_几何精灵_2018
             // 
             // 移除行尾空格ToolStripMenuItem
             // 
+            this.移除行尾空格ToolStripMenuItem.Enabled = false;
             this.移除行尾空格ToolStripMenuItem.Name = "移除行尾空格ToolStripMenuItem";
             this.移除行尾空格ToolStripMenuItem.Text = "移除行尾空格";
             this.移除行尾空格ToolStripMenuItem.Click += new System.EventHandler(this.移除行尾空格ToolStripMenuItem_Click);
             // 
             // 移除行首空格ToolStripMenuItem
             // 
+            this.移除行首空格ToolStripMenuItem.Enabled = false;
             this.移除行首空格ToolStripMenuItem.Name = "移除行首空格ToolStripMenuItem";
             this.移除行首空格ToolStripMenuItem.Text = "移除行首空格";
             this.移除行首空格ToolStripMenuItem.Click += new System.EventHandler(this.移除行首空格ToolStripMenuItem_Click);
             // 
             // 移除行首和行尾空格ToolStripMenuItem
             // 
+            this.移除行首和行尾空格ToolStripMenuItem.Enabled = false;
             this.移除行首和行尾空格ToolStripMenuItem.Name = "移除行首和行尾空格ToolStripMenuItem";
             this.移除行首和行尾空格ToolStripMenuItem.Text = "移除行首和行尾空格";
             this.移除行首和行尾空格ToolStripMenuItem.Click += new System.EventHandler(this.移除行首和行尾空格ToolStripMenuItem_Click);
@@ -586,6 +602,7 @@ namespace 柒幻_几何精灵_2018
             // 
             // 锁定LToolStripMenuItem
             // 
+            this.锁定LToolStripMenuItem.Enabled = false;
             this.锁定LToolStripMenuItem.Name = "锁定LToolStripMenuItem";
             this.锁定LToolStripMenuItem.Text = "锁定(&L)";
             this.锁定LToolStripMenuItem.Click += new System.EventHandler(this.锁定LToolStripMenuItem_Click);
@@ -596,6 +613,7 @@ namespace 柒幻_几何精灵_2018
             // 
             // 字体FToolStripMenuItem
             // 
+            this.字体FToolStripMenuItem.Enabled = false;
             this.字体FToolStripMenuItem.Name = "字体FToolStripMenuItem";
             this.字体FToolStripMenuItem.Text = "字体(&F)";
             this.字体FToolStripMenuItem.Click += new System.EventHandler(this.字体DToolStripMenuItem_Click);

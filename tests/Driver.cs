@@ -44,6 +44,14 @@ namespace Tests
             timer.Start();
         }
 
+        // answers the next file dialog as a user would: types the path into its file name box and presses its Open/Save button
+        public static void AnswerFileDialog(string path) => Later(() =>
+        {
+            var dialog = Application.OpenForms.Cast<Form>().Last();
+            dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = path;
+            dialog.AcceptButton.PerformClick();
+        });
+
         // what the screen shows over a control (the program draws straight onto it)
         public static System.Collections.Generic.IEnumerable<System.Drawing.Color> Screen(Control control)
         {

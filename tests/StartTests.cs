@@ -13,6 +13,7 @@ namespace Tests
             Driver.Run(form =>
             {
                 Assert.Equal("柒幻 几何精灵", form.Text);
+                Assert.False(form.Get<ToolStripMenuItem>("剪切TToolStripMenuItem").Enabled);
                 Assert.True(form.Get<Panel>("pf_navigation").Visible);
                 Assert.True(form.Get<Panel>("pn0").Visible);
                 form.ClickOn("CmdGC");
@@ -42,6 +43,9 @@ namespace Tests
                     Assert.Equal(new[] { page }, pages.Where(p => form.Get<Panel>(p).Visible));
                 }
                 Assert.Equal("一次函数　y = kx + b", form.Read("lbltype1"));
+                Assert.False(form.Get<ToolStripMenuItem>("保存SToolStripMenuItem").Enabled);
+                form.ClickOn("CmdNP");
+                Assert.True(form.Get<ToolStripMenuItem>("保存SToolStripMenuItem").Enabled);
                 form.ClickOn("CmdFG");
                 Assert.True(form.Get<Panel>("pn_FG").Visible);
                 Assert.False(form.Get<Panel>("pn_GC").Visible);

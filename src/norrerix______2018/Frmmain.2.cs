@@ -477,6 +477,7 @@ namespace 柒幻_几何精灵_2018
                     }
                     else
                     {
+                        rtb.Select(start0, str.Length);
                         start0 = start0 + str.Length;
                         rtb.Focus();
                     }
@@ -716,6 +717,7 @@ namespace 柒幻_几何精灵_2018
                 }
                 else
                 {
+                    rtb.Select(start0, str.Length);
                     start0 = start0 + str.Length;
                     rtb.Focus();
                     return;
@@ -871,7 +873,9 @@ namespace 柒幻_几何精灵_2018
         }
         private void Frmmain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            // Mono 的 Application.Exit 会再次引发本事件：不再重入
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
         private void 关于柒幻几何精灵AToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -887,7 +891,15 @@ namespace 柒幻_几何精灵_2018
         }
         private void helpcgfc_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.geometry-help.example/CGFC.html");
+            try
+            {
+                Process.Start("http://www.geometry-help.example/CGFC.html");
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono 不能以网址启动进程：交给桌面的 xdg-open
+                Process.Start("xdg-open", "http://www.geometry-help.example/CGFC.html");
+            }
         }
         private void Eclipse_btn_1_CheckedChanged(object sender, EventArgs e)
         {
