@@ -725,6 +725,7 @@ namespace 柒幻_几何精灵_2018
             this.pf_GC.Controls.Add(this.GCpic);
             this.pf_GC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pf_GC.Name = "pf_GC";
+            this.pf_GC.Size = new System.Drawing.Size(610, 671);
             this.pf_GC.Visible = false;
             // 
             // pf_FG
@@ -761,6 +762,7 @@ namespace 柒幻_几何精灵_2018
             this.pf_FG.Controls.Add(this.FGpic);
             this.pf_FG.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pf_FG.Name = "pf_FG";
+            this.pf_FG.Size = new System.Drawing.Size(610, 671);
             this.pf_FG.Visible = false;
             // 
             // pf_CGFC
@@ -1167,6 +1169,7 @@ namespace 柒幻_几何精灵_2018
             this.eclipse_btn_1.AutoSize = true;
             this.eclipse_btn_1.Location = new System.Drawing.Point(10, 412);
             this.eclipse_btn_1.Name = "eclipse_btn_1";
+            this.eclipse_btn_1.Size = new System.Drawing.Size(50, 18);
             this.eclipse_btn_1.Text = "整体";
             this.eclipse_btn_1.Visible = false;
             this.eclipse_btn_1.CheckedChanged += new System.EventHandler(this.Eclipse_btn_1_CheckedChanged);
@@ -1176,6 +1179,7 @@ namespace 柒幻_几何精灵_2018
             this.eclipse_btn_2.AutoSize = true;
             this.eclipse_btn_2.Location = new System.Drawing.Point(68, 412);
             this.eclipse_btn_2.Name = "eclipse_btn_2";
+            this.eclipse_btn_2.Size = new System.Drawing.Size(46, 18);
             this.eclipse_btn_2.Text = "1/2";
             this.eclipse_btn_2.Visible = false;
             this.eclipse_btn_2.CheckedChanged += new System.EventHandler(this.Eclipse_btn_2_CheckedChanged);
@@ -1185,6 +1189,7 @@ namespace 柒幻_几何精灵_2018
             this.eclipse_btn_3.AutoSize = true;
             this.eclipse_btn_3.Location = new System.Drawing.Point(126, 412);
             this.eclipse_btn_3.Name = "eclipse_btn_3";
+            this.eclipse_btn_3.Size = new System.Drawing.Size(46, 18);
             this.eclipse_btn_3.Text = "1/4";
             this.eclipse_btn_3.Visible = false;
             this.eclipse_btn_3.CheckedChanged += new System.EventHandler(this.Eclipse_btn_3_CheckedChanged);
@@ -1317,6 +1322,7 @@ namespace 柒幻_几何精灵_2018
             this.Rb_FG_1.Checked = true;
             this.Rb_FG_1.Location = new System.Drawing.Point(10, 212);
             this.Rb_FG_1.Name = "Rb_FG_1";
+            this.Rb_FG_1.Size = new System.Drawing.Size(47, 18);
             this.Rb_FG_1.Text = "f(x)";
             this.Rb_FG_1.CheckedChanged += new System.EventHandler(this.Rb_FG_1_CheckedChanged);
             // 
@@ -1325,6 +1331,7 @@ namespace 柒幻_几何精灵_2018
             this.Rb_FG_2.AutoSize = true;
             this.Rb_FG_2.Location = new System.Drawing.Point(68, 212);
             this.Rb_FG_2.Name = "Rb_FG_2";
+            this.Rb_FG_2.Size = new System.Drawing.Size(55, 18);
             this.Rb_FG_2.Text = "|f(x)|";
             this.Rb_FG_2.CheckedChanged += new System.EventHandler(this.Rb_FG_2_CheckedChanged);
             // 
@@ -1333,6 +1340,7 @@ namespace 柒幻_几何精灵_2018
             this.Rb_FG_3.AutoSize = true;
             this.Rb_FG_3.Location = new System.Drawing.Point(126, 212);
             this.Rb_FG_3.Name = "Rb_FG_3";
+            this.Rb_FG_3.Size = new System.Drawing.Size(55, 18);
             this.Rb_FG_3.Text = "f(|x|)";
             this.Rb_FG_3.CheckedChanged += new System.EventHandler(this.Rb_FG_3_CheckedChanged);
             // 

@@ -123,6 +123,23 @@ namespace Tests
 
         public static string Read(this Form form, string name) => form.Get<Control>(name).Text;
 
+        // the named controls as the user sees them: shown, and none covering another
+        public static void AssertSideBySide(this Form form, params string[] names)
+        {
+            var bounds = names.Select(n => form.Get<Control>(n)).Select(c => { Assert.True(c.Visible, c.Name + " is not shown"); return c.Bounds; }).ToList();
+            for (int i = 0; i < bounds.Count; i++)
+                for (int j = i + 1; j < bounds.Count; j++)
+                    Assert.False(bounds[i].IntersectsWith(bounds[j]), names[i] + " covers " + names[j]);
+        }
+
+        // an error bar as Frmmain_Load lays it: along the whole bottom of its page
+        public static void AssertAlongBottom(this Form form, string bar, string page)
+        {
+            var b = form.Get<Control>(bar);
+            var p = form.Get<Control>(page);
+            Assert.Equal(new System.Drawing.Rectangle(0, p.ClientSize.Height - b.Height, p.ClientSize.Width, b.Height), b.Bounds);
+        }
+
         public static void Raise(object target, string method, EventArgs args) =>
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
                 .Invoke(target, new object[] { args });

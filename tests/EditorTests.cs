@@ -42,6 +42,10 @@ namespace Tests
                 form.ClickOn("CmdNP");
                 var rtb = form.Get<RichTextBox>("rtb");
                 rtb.Text = "one two";
+                Clipboard.Clear();
+                rtb.Select(3, 0);
+                form.ClickOn("Tpaste");
+                Assert.Equal("one two", rtb.Text);
                 rtb.Select(0, 4);
                 form.ClickOn("Tcut");
                 Assert.Equal("two", rtb.Text);

@@ -43,6 +43,7 @@ namespace Tests
                 form.Type("coefficientBox2", "1", enter: true);
                 Assert.True(form.Get<Label>("err1").Visible);
                 Assert.Equal("输入有误！", form.Read("err1"));
+                form.AssertAlongBottom("err1", "pf_FG");
             });
         }
 
@@ -80,6 +81,7 @@ namespace Tests
             Driver.Run(form =>
             {
                 form.ClickOn("CmdFG");
+                form.AssertSideBySide("Rb_FG_1", "Rb_FG_2", "Rb_FG_3");
                 form.ClickOn("Rb_FG_2");
                 form.Type("coefficientBox1", "-2");
                 form.Type("coefficientBox2", "-1", enter: true);
@@ -87,6 +89,13 @@ namespace Tests
                 Assert.Equal("[0,+∞)", form.Read("lbss2"));
                 form.Type("inputTextBox", "3", enter: true);
                 Assert.Equal("|f(3)| = 7", form.Read("resultLabel"));
+                form.ClickOn("Cquadriticf");
+                form.Type("coefficientBox1", "1");
+                form.Type("coefficientBox2", "-4");
+                form.Type("coefficientBox3", "3");
+                form.ClickOn("Print");
+                Assert.Equal("y = |1x^2-4x+3|", form.Read("lbss1"));
+                Assert.Equal("[0,+∞)", form.Read("lbss2"));
                 form.ClickOn("Cinversef");
                 form.ClickOn("Rb_FG_3");
                 form.Type("coefficientBox1", "-2");

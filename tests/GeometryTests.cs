@@ -40,6 +40,7 @@ namespace Tests
                 form.ClickOn("Calc");
                 Assert.True(form.Get<Label>("ErrorLabel").Visible);
                 Assert.Equal("输入有误！", form.Read("ErrorLabel"));
+                form.AssertAlongBottom("ErrorLabel", "pf_GC");
             });
         }
 
@@ -66,12 +67,17 @@ namespace Tests
             {
                 form.ClickOn("CmdGC");
                 form.ClickOn("Ccircle");
+                form.AssertSideBySide("eclipse_btn_1", "eclipse_btn_2", "eclipse_btn_3");
                 form.ClickOn("eclipse_btn_2");
                 Assert.Equal("圆(1/2圆)", form.Read("lbltype0"));
                 form.Type("InputBox1", "2");
                 form.ClickOn("Calc");
                 Assert.Equal(2 * Math.PI, Number(form, "ResultLabel1"), 9);
                 Assert.StartsWith("1/2圆", form.Read("ResultBox"));
+                form.ClickOn("eclipse_btn_3");
+                form.Get<ComboBox>("Combomethod").SelectedIndex = 1;
+                form.Type("InputBox1", "6", enter: true);
+                Assert.Equal(9 * Math.PI / 4, Number(form, "ResultLabel1"), 9);
             });
         }
 

@@ -362,7 +362,7 @@ namespace 柒幻_几何精灵_2018
         }
         private void Tpaste_Click(object sender, EventArgs e)
         {
-            if (Clipboard.GetDataObject().GetDataPresent(DataFormats.Text))
+            if (Clipboard.ContainsText())
             {
                 rtb.Paste();
             }
