@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -106,6 +107,42 @@ namespace Tests
                 Assert.Equal("f(-3) = -4", form.Read("resultLabel"));
                 form.Type("inputTextBox", "1", enter: true);
                 Assert.Equal("输入错误", form.Read("errorLabel"));
+            });
+        }
+
+        [Fact]
+        public void IntervalsAndRangesFollowTheSignsOfTheCoefficients()
+        {
+            Driver.Run(form =>
+            {
+                form.ClickOn("CmdFG");
+                void Print(string type, string abs, params string[] coefficients)
+                {
+                    form.ClickOn(type);
+                    form.ClickOn(abs);
+                    for (int i = 0; i < coefficients.Length; i++)
+                        form.Type("coefficientBox" + (i + 1), coefficients[i]);
+                    form.ClickOn("Print");
+                }
+                string[] Rows(params int[] rows) => rows.Select(r => form.Read("lbss" + r)).ToArray();
+
+                Print("Clinearf", "Rb_FG_3", "-2", "1");
+                Assert.Equal(new[] { "(0,+∞)", "(-∞,0)" }, Rows(4, 5));
+                Print("Cquadriticf", "Rb_FG_2", "-1", "4", "-3");
+                Assert.Equal(new[] { "(-∞,1)", "(2,3)", "(1,2)", "(3,+∞)" }, Rows(4, 5, 6, 7));
+                Print("Cquadriticf", "Rb_FG_2", "-1", "0", "-1");
+                Assert.Equal(new[] { "[1,+∞)", "(-∞,0)", "(0,+∞)" }, Rows(2, 4, 5));
+                Print("Cquadriticf", "Rb_FG_2", "1", "-2", "1");
+                Assert.Equal(new[] { "(-∞,1)", "(1,+∞)" }, Rows(4, 5));
+                Assert.Contains("减区间　(-∞,1)", form.Read("ResultBox"));
+                Print("Cquadriticf", "Rb_FG_3", "-1", "-2", "1");
+                Assert.Equal(new[] { "(0,+∞)", "(-∞,0)" }, Rows(4, 5));
+                Print("Cinversef", "Rb_FG_3", "-2", "1", "3");
+                Assert.Equal("(1,3)", form.Read("lbss2"));
+                Print("Cinversef", "Rb_FG_3", "1", "-1", "0");
+                Assert.Equal("(-∞,-1]∪(0,+∞)", form.Read("lbss2"));
+                Print("Ctangentf", "Rb_FG_1", "1", "1", "0", "0");
+                Assert.Equal("(" + -Math.PI / 2 + "+" + Math.PI + "k,", form.Read("lbss4"));
             });
         }
     }

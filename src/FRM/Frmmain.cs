@@ -217,11 +217,11 @@ namespace 柒幻_几何精灵_2018
 
                                     lbls_lbss[2].Text = syaa;
                                     lbls_lbii[3].Text = ii1;
-                                    lbls_lbss[3].Text = leftb + minf + comma + "0" + rightb;
+                                    lbls_lbss[3].Text = vk > 0 ? leftb + minf + comma + "0" + rightb : leftb + "0" + comma + pinf + rightb;
                                     lbls_lbii[4].Visible = true;
                                     lbls_lbss[4].Visible = true;
                                     lbls_lbii[4].Text = ii2;
-                                    lbls_lbss[4].Text = leftb + "0" + comma + pinf + rightb;
+                                    lbls_lbss[4].Text = vk > 0 ? leftb + "0" + comma + pinf + rightb : leftb + minf + comma + "0" + rightb;
                                     ResultBox.Text = "一次函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text;
                                     //绘制
 
@@ -426,6 +426,7 @@ namespace 柒幻_几何精灵_2018
                             double vb = inputs[1], vc = inputs[2];
                             double jb = Math.Pow(vb, 2) - 4 * vk * vc;
                             double[] tp = new double[2] { (-vb - Math.Sqrt(jb)) / (2 * vk), (-vb + Math.Sqrt(jb)) / (2 * vk) };
+                            Array.Sort(tp);
                             double cmb = vc;
                             double zxz = (4 * vk * vc - Math.Pow(vb, 2)) / (4 * vk);
                             double dsz = -vb / (2 * vk);
@@ -486,7 +487,7 @@ namespace 柒幻_几何精灵_2018
                                         }
                                         else
                                         {
-                                            lbls_lbss[1].Text = leftb + Math.Abs(zxz) + comma + pinf + rightb;
+                                            lbls_lbss[1].Text = leftbb + Math.Abs(zxz) + comma + pinf + rightb;
                                         }
                                         break;
                                     case 2:
@@ -546,7 +547,7 @@ namespace 柒幻_几何精灵_2018
 
                                     break;
                                 case 1:
-                                    if (jb > 0 || vk < 0)
+                                    if (jb > 0)
                                     {
                                         lbls_lbii[3].Text = ii1;
                                         lbls_lbss[3].Text = leftb + minf + comma + tp[0] + rightb;
@@ -560,7 +561,7 @@ namespace 柒幻_几何精灵_2018
                                         lbls_lbss[6].Text = leftb + tp[1] + comma + pinf + rightb;
                                         ResultBox.Text = "二次函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + comma + lbss5.Text + "\r\n　增区间　" + lbss6.Text + comma + lbss7.Text;
                                     }
-                                    else if (jb < 0 && vk > 0)
+                                    else if (jb < 0 || vb != 0)
                                     {
                                         lbls_lbii[3].Text = ii1;
                                         lbls_lbss[3].Text = leftb + minf + comma + dsz + rightb;
@@ -663,6 +664,19 @@ namespace 柒幻_几何精灵_2018
                                             //区间描述
 
                                             ResultBox.Text = "二次函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + comma + lbss5.Text + "\r\n　增区间　" + lbss6.Text + comma + lbss7.Text;
+                                        }
+                                        else
+                                        {
+                                            lbls_lbii[3].Text = ii1;
+                                            lbls_lbss[3].Text = leftb + "0" + comma + pinf + rightb;
+                                            lbls_lbii[4].Visible = true;
+                                            lbls_lbii[4].Text = ii2;
+                                            lbls_lbss[4].Visible = true;
+                                            lbls_lbss[4].Text = leftb + minf + comma + "0" + rightb;
+
+                                            //区间描述
+
+                                            ResultBox.Text = "二次函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text;
                                         }
                                     }
 
@@ -1425,6 +1439,7 @@ namespace 柒幻_几何精灵_2018
 
                                 //区间描述
 
+                                zq = dtsyk; //正切的周期为π/ω
                                 if (inputs[0] > 0 && inputs[1] > 0 || inputs[0] < 0 && inputs[1] < 0)
                                 {
                                     if (zq > 0)
@@ -1501,7 +1516,7 @@ namespace 柒幻_几何精灵_2018
                                     for (int q = 0; q < 100000; q++)
                                     {
                                         Points[q].X = (int)(SentinelValue * zoom[1]);
-                                        Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Tan(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1]);
+                                        Points[q].Y = Convert.ToInt32(Math.Max(-FGpic.Height, Math.Min(FGpic.Height, -(inputs[0] * Math.Tan(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1])));
                                         g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
                                         SentinelValue = SentinelValue + 1;
                                     }
@@ -2050,7 +2065,7 @@ namespace 柒幻_几何精灵_2018
                                             }
                                             else
                                             {
-                                                lbls_lbss[1].Text = irr;
+                                                lbls_lbss[1].Text = irrleft + av + "]∪(" + inputs[2] + irrright;
                                                 lbls_lbss[3].Text = leftb + "0" + comma + x + rightb;
                                                 lbls_lbss[4].Visible = true;
                                                 lbls_lbss[4].Text = leftb + x + comma + pinf + rightb;
@@ -2067,7 +2082,7 @@ namespace 柒幻_几何精灵_2018
                                         {
                                             if (inputs[1] >= 0)
                                             {
-                                                lbls_lbss[1].Text = leftb + av + comma + x + rightb;
+                                                lbls_lbss[1].Text = leftb + av + comma + inputs[2] + rightb;
                                                 lbls_lbss[3].Text = leftb + minf + comma + "0" + rightb;
                                                 lbls_lbii[4].Visible = true;
                                                 lbls_lbii[4].Text = ii2;
@@ -2077,7 +2092,7 @@ namespace 柒幻_几何精灵_2018
                                             }
                                             else
                                             {
-                                                lbls_lbss[1].Text = irr;
+                                                lbls_lbss[1].Text = irrleft + inputs[2] + ")∪[" + av + irrright;
                                                 lbls_lbss[3].Text = leftb + minf + comma + (-x) + rightb;
                                                 lbls_lbss[4].Visible = true;
                                                 lbls_lbss[4].Text = leftb + (-x) + comma + "0" + rightb;

@@ -30,8 +30,8 @@ namespace 柒幻_几何精灵_2018
                                     NameLabels[0].Text = "边 a";
                                     NameLabels[1].Text = "边 b";
                                     NameLabels[2].Text = "边 c";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -49,8 +49,8 @@ namespace 柒幻_几何精灵_2018
                                     NameLabels[0].Text = "边 a";
                                     NameLabels[1].Text = "角 B";
                                     NameLabels[2].Text = "边 c";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -68,8 +68,8 @@ namespace 柒幻_几何精灵_2018
                                     NameLabels[0].Text = "角 A";
                                     NameLabels[1].Text = "边 b";
                                     NameLabels[2].Text = "角 C";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -89,8 +89,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "直角边 a";
                                     NameLabels[1].Text = "直角边 b";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -109,8 +109,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "直角边 a";
                                     NameLabels[1].Text = "斜边 c";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -128,8 +128,8 @@ namespace 柒幻_几何精灵_2018
                                      lblmethod.Text = "边";
                                      NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                      NameLabels[0].Text = "边 a";
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                      for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                      for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -142,8 +142,8 @@ namespace 柒幻_几何精灵_2018
                                      lblmethod.Text = "内切圆半径";
                                      NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                      NameLabels[0].Text = "半径 r";
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                      for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                      for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -157,8 +157,8 @@ namespace 柒幻_几何精灵_2018
                                      lblmethod.Text = "外接圆半径";
                                      NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                      NameLabels[0].Text = "半径 R";
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                      for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                      for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -185,8 +185,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "边 a";
                                     NameLabels[1].Text = "边 b";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -205,8 +205,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "边 a";
                                     NameLabels[1].Text = "对角线 d";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -228,8 +228,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "边 a";
                                     NameLabels[1].Text = "高 h";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -246,8 +246,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "对角线 m";
                                     NameLabels[1].Text = "对角线 n";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -266,8 +266,8 @@ namespace 柒幻_几何精灵_2018
                                      lblmethod.Text = "边";
                                      NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                      NameLabels[0].Text = "边 a";
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                      for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                      for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -281,8 +281,8 @@ namespace 柒幻_几何精灵_2018
                                      lblmethod.Text = "对角线";
                                      NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                      NameLabels[0].Text = "对角线";
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                      for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                      for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -296,8 +296,8 @@ namespace 柒幻_几何精灵_2018
                                      lblmethod.Text = "内切圆半径";
                                      NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                      NameLabels[0].Text = "半径 r";
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                      for (int i = 0; i < 4; i++) InfoLabels[i].Visible = true;
                                      for (int i = 0; i < 4; i++) ValueLabels[i].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -312,8 +312,8 @@ namespace 柒幻_几何精灵_2018
                                      lblmethod.Text = "外接圆半径";
                                      NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                      NameLabels[0].Text = "半径 R";
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                      for (int i = 0; i < 4; i++) InfoLabels[i].Visible = true;
                                      for (int i = 0; i < 4; i++) ValueLabels[i].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -339,8 +339,8 @@ namespace 柒幻_几何精灵_2018
                                      NameLabels[0].Text = "上底 a";
                                      NameLabels[1].Text = "下底 b";
                                      NameLabels[2].Text = "高 h";
-                                     for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                     for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                     for (int i = 3; i < 5; i++) NameLabels[i].Visible = false;
+                                     for (int i = 3; i < 5; i++) InputBoxes[i].Visible = false;
                                      InfoLabels[0].Visible = true;
                                      ValueLabels[0].Visible = true;
                                      InfoLabels[0].Text = "面积";
@@ -361,8 +361,8 @@ namespace 柒幻_几何精灵_2018
                                     lblmethod.Text = "半径";
                                     NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                     NameLabels[0].Text = "半径 r";
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -376,8 +376,8 @@ namespace 柒幻_几何精灵_2018
                                     lblmethod.Text = "直径";
                                     NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                     NameLabels[0].Text = "直径 d";
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -398,8 +398,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "半径 r";
                                     NameLabels[1].Text = "圆心角 θ";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "面积";
@@ -425,8 +425,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "边数 n";
                                     NameLabels[1].Text = "边长 a";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "内角和";
@@ -452,8 +452,8 @@ namespace 柒幻_几何精灵_2018
                                     NameLabels[0].Text = "边 a";
                                     NameLabels[1].Text = "边 b";
                                     NameLabels[2].Text = "高 h";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 4; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 4; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -471,8 +471,8 @@ namespace 柒幻_几何精灵_2018
                                     lblmethod.Text = "边";
                                     NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                     NameLabels[0].Text = "边 a";
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 4; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 4; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -499,8 +499,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "半径 r";
                                     NameLabels[1].Text = "高 h";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 5; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 5; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -518,8 +518,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "直径 d";
                                     NameLabels[1].Text = "高 h";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 5; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 5; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -547,8 +547,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "半径 r";
                                     NameLabels[1].Text = "高 h";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 5; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 5; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -566,8 +566,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "直径 d";
                                     NameLabels[1].Text = "高 h";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 5; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 5; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -586,8 +586,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "半径 r";
                                     NameLabels[1].Text = "母线 l";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 5; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 5; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -606,8 +606,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "直径 d";
                                     NameLabels[1].Text = "母线 l";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 5; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 5; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -626,8 +626,8 @@ namespace 柒幻_几何精灵_2018
                                     }
                                     NameLabels[0].Text = "高 h";
                                     NameLabels[1].Text = "母线 l";
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 2; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 2; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 5; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 5; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -656,8 +656,8 @@ namespace 柒幻_几何精灵_2018
                                     NameLabels[0].Text = "半径 r";
                                     NameLabels[1].Text = "高 h";
                                     NameLabels[2].Text = "半径 r'";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -676,8 +676,8 @@ namespace 柒幻_几何精灵_2018
                                     NameLabels[0].Text = "直径 d";
                                     NameLabels[1].Text = "高 h";
                                     NameLabels[2].Text = "直径 d'";
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 3; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 3; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 2; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 2; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -700,8 +700,8 @@ namespace 柒幻_几何精灵_2018
                                     lblmethod.Text = "半径";
                                     NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                     NameLabels[0].Text = "半径 r";
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
@@ -715,8 +715,8 @@ namespace 柒幻_几何精灵_2018
                                     lblmethod.Text = "直径";
                                     NameLabels[0].Visible = true; InputBoxes[0].Visible = true;
                                     NameLabels[0].Text = "直径 d";
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
-                                    for (int i = 1; i < 5; i++) ValueLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) NameLabels[i].Visible = false;
+                                    for (int i = 1; i < 5; i++) InputBoxes[i].Visible = false;
                                     for (int i = 0; i < 3; i++) InfoLabels[i].Visible = true;
                                     for (int i = 0; i < 3; i++) ValueLabels[i].Visible = true;
                                     InfoLabels[0].Text = "体积";
