@@ -9,7 +9,7 @@ namespace 柒幻_几何精灵_2018
 {
     public partial class Frmmain : Form
     {
-        #region ????
+        #region 输入框与快速载入
         private void tbnntextchange()
         {
             uclear();

@@ -6,7 +6,7 @@ namespace 柒幻_几何精灵_2018
 {
     public partial class Frmmain : Form
     {
-        // 1.3 界面设置 - 选项改变更新
+        // 界面设置 - 选项改变更新
 
         private void Combomethod_SelectedIndexChanged(object sender, EventArgs e)
         {
