@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace 柒幻_几何精灵_2018
@@ -42,11 +41,11 @@ namespace 柒幻_几何精灵_2018
             //处理sqr前缀；
             err1.Visible = false;
             bool[] absqrt = new bool[4];
-            for (int index = 0; index < txts_tbnn.Count(); index++)
+            for (int index = 0; index < txts_tbnn.Count; index++)
             {
                 if (txts_tbnn[index].Text.Length > 3)
                 {
-                    if (txts_tbnn[index].Text.Substring(0, 3) == "sqr".ToString())
+                    if (txts_tbnn[index].Text.Substring(0, 3) == "sqr")
                     {
                         txts_tbnn[index].Text = txts_tbnn[index].Text.Substring(3);
                         absqrt[index] = true;
@@ -60,9 +59,8 @@ namespace 柒幻_几何精灵_2018
 
             //开方并载入参数；
             double[] inputs = new double[4];
-            for (int index = 0; index < txts_tbnn.Count(); index++)
+            for (int index = 0; index < txts_tbnn.Count; index++)
             {
-                txts_tbnn[index].Text.Trim();
                 double.TryParse(txts_tbnn[index].Text, out inputs[index]);
                 if (absqrt[index])
                 {
@@ -1623,22 +1621,22 @@ namespace 柒幻_几何精灵_2018
                                         {
                                             if (inputs[1] >= 0)
                                             {
-                                                ResultBox.Text = "指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "";
+                                                ResultBox.Text = "指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                             else
                                             {
-                                                ResultBox.Text = ("指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "");
+                                                ResultBox.Text = "指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                         }
                                         else
                                         {
                                             if (inputs[1] >= 0)
                                             {
-                                                ResultBox.Text = ("指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "");
+                                                ResultBox.Text = "指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                             else
                                             {
-                                                ResultBox.Text = ("指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "");
+                                                ResultBox.Text = "指数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                         }
                                         break;
@@ -1764,22 +1762,22 @@ namespace 柒幻_几何精灵_2018
                                         {
                                             if (inputs[1] >= 0)
                                             {
-                                                ResultBox.Text = "对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "";
+                                                ResultBox.Text = "对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                             else
                                             {
-                                                ResultBox.Text = ("对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "");
+                                                ResultBox.Text = "对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                         }
                                         else
                                         {
                                             if (inputs[1] >= 0)
                                             {
-                                                ResultBox.Text = ("对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "");
+                                                ResultBox.Text = "对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                             else
                                             {
-                                                ResultBox.Text = ("对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "");
+                                                ResultBox.Text = "对数函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text;
                                             }
                                         }
                                         break;
@@ -2045,7 +2043,7 @@ namespace 柒幻_几何精灵_2018
                                             lbls_lbss[4].Text = leftb + minf + comma + x + rightb;
                                             lbls_lbss[5].Visible = true;
                                             lbls_lbss[5].Text = leftb + ah + comma + pinf + rightb;
-                                            ResultBox.Text = "反比例函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text + comma + lbss6.Text + "";
+                                            ResultBox.Text = "反比例函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text + comma + lbss6.Text;
                                         }
                                         break;
                                     case 2:
@@ -2061,7 +2059,7 @@ namespace 柒幻_几何精灵_2018
                                                 lbls_lbii[4].Text = ii2;
                                                 lbls_lbss[4].Visible = true;
                                                 lbls_lbss[4].Text = leftb + minf + comma + "0" + rightb;
-                                                ResultBox.Text = "反比例函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text + "";
+                                                ResultBox.Text = "反比例函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text;
                                             }
                                             else
                                             {
@@ -2088,7 +2086,7 @@ namespace 柒幻_几何精灵_2018
                                                 lbls_lbii[4].Text = ii2;
                                                 lbls_lbss[4].Visible = true;
                                                 lbls_lbss[4].Text = leftb + "0" + comma + pinf + rightb;
-                                                ResultBox.Text = "反比例函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text + "";
+                                                ResultBox.Text = "反比例函数　" + lbss1.Text + "\r\n　值域　" + lbss2.Text + "\r\n　对称轴　" + lbss3.Text + "\r\n　减区间　" + lbss4.Text + "\r\n　增区间　" + lbss5.Text;
                                             }
                                             else
                                             {

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace 柒幻_几何精灵_2018
@@ -14,42 +13,29 @@ namespace 柒幻_几何精灵_2018
             double oneThird = 0.3333333333333333;
             double fourThirds = 1.3333333333333333;
             bool[] sqrS = new bool[5];
+            for (int i = 0; i < InputBoxes.Count; i++)
             {
-                int i = 0;
-
-                for (i = 0; i <= InputBoxes.Count() - 1; i++)
+                if (InputBoxes[i].Text.Length > 3)
                 {
-
-                    if (InputBoxes[i].Text.Length > 3)
+                    if (InputBoxes[i].Text.Substring(0, 3) == "sqr")
                     {
-                        if (InputBoxes[i].Text.Substring(0, 3) == "sqr".ToString())
-                        {
-                            InputBoxes[i].Text = InputBoxes[i].Text.Substring(3);
-                            sqrS[i] = true;
-                        }
-                        else
-
-
-                        {
-                            sqrS[i] = false;
-                        }
-
+                        InputBoxes[i].Text = InputBoxes[i].Text.Substring(3);
+                        sqrS[i] = true;
+                    }
+                    else
+                    {
+                        sqrS[i] = false;
                     }
                 }
             }
             double[] X = new double[5];
+            for (int i = 0; i < InputBoxes.Count; i++)
             {
-                int i = 0;
-
-                for (i = 0; i <= InputBoxes.Count() - 1; i++)
+                double.TryParse(InputBoxes[i].Text, out X[i]);
+                if (sqrS[i])
                 {
-                    InputBoxes[i].Text.Trim();
-                    double.TryParse(InputBoxes[i].Text, out X[i]);
-                    if (sqrS[i])
-                    {
-                        X[i] = Math.Sqrt(X[i]);
-                        InputBoxes[i].Text = X[i].ToString();
-                    }
+                    X[i] = Math.Sqrt(X[i]);
+                    InputBoxes[i].Text = X[i].ToString();
                 }
             }
 

@@ -562,7 +562,7 @@ namespace 柒幻_几何精灵_2018
         // 三角形
         private void Ctriangle_Click(object sender, EventArgs e)
         {
-            GCpic.Image = (Bitmap)Properties.Resources.Triangle_Triangle_1;
+            GCpic.Image = Properties.Resources.Triangle_Triangle_1;
             startshape(0);
             seteclipse(false);
             ErrorLabel.Visible = false;
@@ -595,7 +595,7 @@ namespace 柒幻_几何精灵_2018
         // 圆、椭圆
         private void Ccircle_Click(object sender, EventArgs e)
         {
-            GCpic.Image = (Bitmap)Properties.Resources.Circle_Circle_1;
+            GCpic.Image = Properties.Resources.Circle_Circle_1;
             startshape(2);
             seteclipse(true);
             ErrorLabel.Visible = false;
@@ -628,7 +628,7 @@ namespace 柒幻_几何精灵_2018
         // 四边形
         private void Cquadrilateral_Click(object sender, EventArgs e)
         {
-            GCpic.Image = (Bitmap)Properties.Resources.Quadrilateral_Rectangle_1;
+            GCpic.Image = Properties.Resources.Quadrilateral_Rectangle_1;
             startshape(1);
             seteclipse(false);
             ErrorLabel.Visible = false;
@@ -662,7 +662,7 @@ namespace 柒幻_几何精灵_2018
         // 长方体
         private void Ccuboid_Click(object sender, EventArgs e)
         {
-            GCpic.Image = (Bitmap)Properties.Resources.Cuboid_Cuboid;
+            GCpic.Image = Properties.Resources.Cuboid_Cuboid;
             startshape(4);
             seteclipse(false);
             ErrorLabel.Visible = false;
@@ -691,7 +691,7 @@ namespace 柒幻_几何精灵_2018
         // 正多边形
         private void Crp_Click(object sender, EventArgs e)
         {
-            GCpic.Image = (Bitmap)Properties.Resources.Polygon_Polygon;
+            GCpic.Image = Properties.Resources.Polygon_Polygon;
             startshape(3);
             seteclipse(false);
             ErrorLabel.Visible = false;
