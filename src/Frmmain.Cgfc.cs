@@ -9,7 +9,7 @@ namespace 柒幻_几何精灵_2018
     {
         private void Txcalcf_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)//Enter
+            if (e.KeyCode == Keys.Enter)
             {
                 Calcf_Click(this, new EventArgs());
             }
@@ -235,7 +235,7 @@ namespace 柒幻_几何精灵_2018
 
         private void TxCGFC_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)//Enter
+            if (e.KeyCode == Keys.Enter)
             {
                 string tab = "    ";
                 string command = commandTextBox.Text.Trim();

@@ -37,28 +37,28 @@ namespace 柒幻_几何精灵_2018
         }
         private void tbnn1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Print_Click(this, new EventArgs());
             }
         }
         private void tbnn2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Print_Click(this, new EventArgs());
             }
         }
         private void tbnn3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Print_Click(this, new EventArgs());
             }
         }
         private void tbnn4_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Print_Click(this, new EventArgs());
             }
@@ -114,28 +114,28 @@ namespace 柒幻_几何精灵_2018
         }
         private void tbn1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Calc_Click(this, new EventArgs());
             }
         }
         private void tbn2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Calc_Click(this, new EventArgs());
             }
         }
         private void tbn3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Calc_Click(this, new EventArgs());
             }
         }
         private void tbn4_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 Calc_Click(this, new EventArgs());
             }
@@ -143,7 +143,7 @@ namespace 柒幻_几何精灵_2018
         private void Quickload_KeyDown(object sender, KeyEventArgs e)
         {
             string 快速载入模式 = Quickload.Text;
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 switch (快速载入模式)
                 {

@@ -167,7 +167,7 @@ namespace 柒幻_几何精灵_2018
 
                                     if (Math.Abs(inputs[0]) <= 100 && Math.Abs(inputs[1]) <= 100)
                                     {
-                                        for (int q = 0; q < 100000; q++)
+                                        for (int q = 0; q < Points.Length; q++)
                                         {
                                             Points[q].X = (int)(SentinelValue * zoom[2]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Points[q].X + inputs[1]) * zoom[2]);
@@ -192,7 +192,7 @@ namespace 柒幻_几何精灵_2018
 
                                     if (Math.Abs(inputs[0]) <= 100 && Math.Abs(inputs[1]) <= 100)
                                     {
-                                        for (int q = 0; q < 100000; q++)
+                                        for (int q = 0; q < Points.Length; q++)
                                         {
                                             Points[q].X = (int)(SentinelValue * zoom[2]);
                                             Points[q].Y = Convert.ToInt32(-Math.Abs(inputs[0] * Points[q].X + inputs[1]) * zoom[2]);
@@ -225,7 +225,7 @@ namespace 柒幻_几何精灵_2018
 
                                     if (Math.Abs(inputs[0]) <= 100 && Math.Abs(inputs[1]) <= 100)
                                     {
-                                        for (int q = 0; q < 100000; q++)
+                                        for (int q = 0; q < Points.Length; q++)
                                         {
                                             Points[q].X = (int)(SentinelValue * zoom[2]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Abs(Points[q].X) + inputs[1]) * zoom[2]);
@@ -533,7 +533,7 @@ namespace 柒幻_几何精灵_2018
 
                                     if (Math.Abs(inputs[0]) <= 100 && Math.Abs(inputs[1]) <= 100 && Math.Abs(inputs[2]) <= 100)
                                     {
-                                        for (int q = 0; q < 100000; q++)
+                                        for (int q = 0; q < Points.Length; q++)
                                         {
                                             Points[q].X = (int)(SentinelValue * zoom[0]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Pow(Points[q].X, 2) + inputs[1] * Points[q].X + inputs[2]) * zoom[0]);
@@ -588,7 +588,7 @@ namespace 柒幻_几何精灵_2018
 
                                     if (Math.Abs(inputs[0]) <= 100 && Math.Abs(inputs[1]) <= 100 && Math.Abs(inputs[2]) <= 100)
                                     {
-                                        for (int q = 0; q < 100000; q++)
+                                        for (int q = 0; q < Points.Length; q++)
                                         {
                                             Points[q].X = (int)(SentinelValue * zoom[0]);
                                             Points[q].Y = Convert.ToInt32(-Math.Abs(inputs[0] * Math.Pow(Points[q].X, 2) + inputs[1] * Points[q].X + inputs[2]) * zoom[0]);
@@ -682,7 +682,7 @@ namespace 柒幻_几何精灵_2018
 
                                     if (Math.Abs(inputs[0]) <= 100 && Math.Abs(inputs[1]) <= 100 && Math.Abs(inputs[2]) <= 100)
                                     {
-                                        for (int q = 0; q < 100000; q++)
+                                        for (int q = 0; q < Points.Length; q++)
                                         {
                                             Points[q].X = (int)(SentinelValue * zoom[0]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Pow(Points[q].X, 2) + inputs[1] * Math.Abs(Points[q].X) + inputs[2]) * zoom[0]);
@@ -1016,7 +1016,7 @@ namespace 柒幻_几何精灵_2018
 
                                 if (Math.Abs(inputs[0]) <= 99 && Math.Abs(inputs[1]) <= 99 && Math.Abs(inputs[2]) <= 99 && Math.Abs(inputs[3]) <= 99)
                                 {
-                                    for (int q = 0; q < 100000; q++)
+                                    for (int q = 0; q < Points.Length; q++)
                                     {
                                         Points[q].X = (int)(SentinelValue * zoom[1]);
                                         Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Sin(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1]);
@@ -1337,7 +1337,7 @@ namespace 柒幻_几何精灵_2018
 
                                 if (Math.Abs(inputs[0]) <= 99 && Math.Abs(inputs[1]) <= 99 && Math.Abs(inputs[2]) <= 99 && Math.Abs(inputs[3]) <= 99)
                                 {
-                                    for (int q = 0; q < 100000; q++)
+                                    for (int q = 0; q < Points.Length; q++)
                                     {
                                         Points[q].X = (int)(SentinelValue * zoom[1]);
                                         Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Cos(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1]);
@@ -1511,7 +1511,7 @@ namespace 柒幻_几何精灵_2018
 
                                 if (Math.Abs(inputs[0]) <= 99 && Math.Abs(inputs[1]) <= 99 && Math.Abs(inputs[2]) <= 99 && Math.Abs(inputs[3]) <= 99)
                                 {
-                                    for (int q = 0; q < 100000; q++)
+                                    for (int q = 0; q < Points.Length; q++)
                                     {
                                         Points[q].X = (int)(SentinelValue * zoom[1]);
                                         Points[q].Y = Convert.ToInt32(Math.Max(-FGpic.Height, Math.Min(FGpic.Height, -(inputs[0] * Math.Tan(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1])));
