@@ -188,15 +188,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边-边-边";
 					lbltype0.Text = "三角形 (三角形)";
 					lblmethod.Text = Combomethod.Text;
-					for (int j = 0; j <= 2; j++)
+					for (int i = 0; i <= 2; i++)
 					{
-						NameLabels[j].Visible = true;
-						InputBoxes[j].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int k = 3; k <= 4; k++)
+					for (int i = 3; i <= 4; i++)
 					{
-						NameLabels[k].Visible = false;
-						InputBoxes[k].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					NameLabels[1].Text = "边 b";
@@ -211,15 +211,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "直角边-直角边";
 					lbltype0.Text = "三角形 (直角三角形)";
 					lblmethod.Text = Combomethod.Text;
-					for (int l = 0; l <= 1; l++)
+					for (int i = 0; i <= 1; i++)
 					{
-						NameLabels[l].Visible = true;
-						InputBoxes[l].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int m = 2; m <= 4; m++)
+					for (int i = 2; i <= 4; i++)
 					{
-						NameLabels[m].Visible = false;
-						InputBoxes[m].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "直角边 a";
 					NameLabels[1].Text = "直角边 b";
@@ -234,10 +234,10 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边";
 					lbltype0.Text = "三角形 (等边三角形)";
 					lblmethod.Text = Combomethod.Text;
-					for (int n = 1; n <= 4; n++)
+					for (int i = 1; i <= 4; i++)
 					{
-						NameLabels[n].Visible = false;
-						InputBoxes[n].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					break;
@@ -255,15 +255,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边-边";
 					lbltype0.Text = "四边形 (矩形)";
 					lblmethod.Text = Combomethod.Text;
-					for (int num = 0; num <= 1; num++)
+					for (int i = 0; i <= 1; i++)
 					{
-						NameLabels[num].Visible = true;
-						InputBoxes[num].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num2 = 2; num2 <= 4; num2++)
+					for (int i = 2; i <= 4; i++)
 					{
-						NameLabels[num2].Visible = false;
-						InputBoxes[num2].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					NameLabels[1].Text = "边 b";
@@ -277,15 +277,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边-高";
 					lbltype0.Text = "四边形 (菱形)";
 					lblmethod.Text = Combomethod.Text;
-					for (int num3 = 0; num3 <= 1; num3++)
+					for (int i = 0; i <= 1; i++)
 					{
-						NameLabels[num3].Visible = true;
-						InputBoxes[num3].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num4 = 2; num4 <= 4; num4++)
+					for (int i = 2; i <= 4; i++)
 					{
-						NameLabels[num4].Visible = false;
-						InputBoxes[num4].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					NameLabels[1].Text = "高 h";
@@ -301,10 +301,10 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边";
 					lbltype0.Text = "四边形 (正方形)";
 					lblmethod.Text = Combomethod.Text;
-					for (int num5 = 1; num5 <= 4; num5++)
+					for (int i = 1; i <= 4; i++)
 					{
-						NameLabels[num5].Visible = false;
-						InputBoxes[num5].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					break;
@@ -316,15 +316,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "上底-下底-高";
 					lbltype0.Text = "四边形 (梯形)";
 					lblmethod.Text = Combomethod.Text;
-					for (int num6 = 0; num6 <= 2; num6++)
+					for (int i = 0; i <= 2; i++)
 					{
-						NameLabels[num6].Visible = true;
-						InputBoxes[num6].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num7 = 3; num7 <= 4; num7++)
+					for (int i = 3; i <= 4; i++)
 					{
-						NameLabels[num7].Visible = false;
-						InputBoxes[num7].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "上底 a";
 					NameLabels[1].Text = "下底 b";
@@ -345,10 +345,10 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "半径";
 					lbltype0.Text = "圆 (圆)";
 					lblmethod.Text = Combomethod.Text;
-					for (int num8 = 1; num8 <= 4; num8++)
+					for (int i = 1; i <= 4; i++)
 					{
-						NameLabels[num8].Visible = false;
-						InputBoxes[num8].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "半径 r";
 					break;
@@ -386,15 +386,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边数-边长";
 					lbltype0.Text = "正多边形";
 					lblmethod.Text = Combomethod.Text;
-					for (int num9 = 0; num9 <= 1; num9++)
+					for (int i = 0; i <= 1; i++)
 					{
-						NameLabels[num9].Visible = true;
-						InputBoxes[num9].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num10 = 2; num10 <= 4; num10++)
+					for (int i = 2; i <= 4; i++)
 					{
-						NameLabels[num10].Visible = false;
-						InputBoxes[num10].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边数";
 					NameLabels[1].Text = "边长";
@@ -411,15 +411,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边-边-边";
 					lbltype0.Text = "棱柱 (长方体)";
 					lblmethod.Text = Combomethod.Text;
-					for (int num11 = 0; num11 <= 2; num11++)
+					for (int i = 0; i <= 2; i++)
 					{
-						NameLabels[num11].Visible = true;
-						InputBoxes[num11].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num12 = 3; num12 <= 4; num12++)
+					for (int i = 3; i <= 4; i++)
 					{
-						NameLabels[num12].Visible = false;
-						InputBoxes[num12].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					NameLabels[1].Text = "边 b";
@@ -433,10 +433,10 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边";
 					lbltype0.Text = "棱柱 (立方体)";
 					lblmethod.Text = Combomethod.Text;
-					for (int num13 = 1; num13 <= 4; num13++)
+					for (int i = 1; i <= 4; i++)
 					{
-						NameLabels[num13].Visible = false;
-						InputBoxes[num13].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					break;
@@ -452,15 +452,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边-边-高";
 					lbltype0.Text = "棱锥";
 					lblmethod.Text = Combomethod.Text;
-					for (int num14 = 0; num14 <= 2; num14++)
+					for (int i = 0; i <= 2; i++)
 					{
-						NameLabels[num14].Visible = true;
-						InputBoxes[num14].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num15 = 3; num15 <= 4; num15++)
+					for (int i = 3; i <= 4; i++)
 					{
-						NameLabels[num15].Visible = false;
-						InputBoxes[num15].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "边 a";
 					NameLabels[1].Text = "边 b";
@@ -477,10 +477,10 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "边-边-高-边-边";
 					lbltype0.Text = "棱台";
 					lblmethod.Text = Combomethod.Text;
-					for (int num16 = 0; num16 <= 4; num16++)
+					for (int i = 0; i <= 4; i++)
 					{
-						NameLabels[num16].Visible = true;
-						InputBoxes[num16].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
 					NameLabels[0].Text = "边 a";
 					NameLabels[1].Text = "边 b";
@@ -499,15 +499,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "半径-高";
 					lbltype0.Text = "圆柱";
 					lblmethod.Text = Combomethod.Text;
-					for (int num17 = 0; num17 <= 1; num17++)
+					for (int i = 0; i <= 1; i++)
 					{
-						NameLabels[num17].Visible = true;
-						InputBoxes[num17].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num18 = 2; num18 <= 4; num18++)
+					for (int i = 2; i <= 4; i++)
 					{
-						NameLabels[num18].Visible = false;
-						InputBoxes[num18].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "半径 r";
 					NameLabels[1].Text = "高 h";
@@ -523,15 +523,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "半径-高";
 					lbltype0.Text = "圆锥";
 					lblmethod.Text = Combomethod.Text;
-					for (int num19 = 0; num19 <= 1; num19++)
+					for (int i = 0; i <= 1; i++)
 					{
-						NameLabels[num19].Visible = true;
-						InputBoxes[num19].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num20 = 2; num20 <= 4; num20++)
+					for (int i = 2; i <= 4; i++)
 					{
-						NameLabels[num20].Visible = false;
-						InputBoxes[num20].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "半径 r";
 					NameLabels[1].Text = "高 h";
@@ -547,15 +547,15 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "半径-高-半径";
 					lbltype0.Text = "圆台";
 					lblmethod.Text = Combomethod.Text;
-					for (int num21 = 0; num21 <= 2; num21++)
+					for (int i = 0; i <= 2; i++)
 					{
-						NameLabels[num21].Visible = true;
-						InputBoxes[num21].Visible = true;
+						NameLabels[i].Visible = true;
+						InputBoxes[i].Visible = true;
 					}
-					for (int num22 = 3; num22 <= 4; num22++)
+					for (int i = 3; i <= 4; i++)
 					{
-						NameLabels[num22].Visible = false;
-						InputBoxes[num22].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "半径 r";
 					NameLabels[1].Text = "高 h";
@@ -573,10 +573,10 @@ namespace 柒幻_几何精灵_2018
 					Combomethod.Text = "半径";
 					lbltype0.Text = "球";
 					lblmethod.Text = Combomethod.Text;
-					for (int num23 = 1; num23 <= 4; num23++)
+					for (int i = 1; i <= 4; i++)
 					{
-						NameLabels[num23].Visible = false;
-						InputBoxes[num23].Visible = false;
+						NameLabels[i].Visible = false;
+						InputBoxes[i].Visible = false;
 					}
 					NameLabels[0].Text = "半径 r";
 				}
