@@ -169,12 +169,12 @@ namespace 柒幻_几何精灵_2018
                                     {
                                         for (int q = 0; q < Points.Length; q++)
                                         {
-                                            Points[q].X = (int)(SentinelValue * zoom[2]);
+                                            Points[q].X = (int)(PlotX * zoom[2]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Points[q].X + inputs[1]) * zoom[2]);
                                             g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                            SentinelValue = SentinelValue + 1;
+                                            PlotX = PlotX + 1;
                                         }
-                                        SentinelValue = -50000;
+                                        PlotX = -50000;
                                     }
 
                                     break;
@@ -194,12 +194,12 @@ namespace 柒幻_几何精灵_2018
                                     {
                                         for (int q = 0; q < Points.Length; q++)
                                         {
-                                            Points[q].X = (int)(SentinelValue * zoom[2]);
+                                            Points[q].X = (int)(PlotX * zoom[2]);
                                             Points[q].Y = Convert.ToInt32(-Math.Abs(inputs[0] * Points[q].X + inputs[1]) * zoom[2]);
                                             g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                            SentinelValue = SentinelValue + 1;
+                                            PlotX = PlotX + 1;
                                         }
-                                        SentinelValue = -50000;
+                                        PlotX = -50000;
                                     }
 
                                     break;
@@ -227,12 +227,12 @@ namespace 柒幻_几何精灵_2018
                                     {
                                         for (int q = 0; q < Points.Length; q++)
                                         {
-                                            Points[q].X = (int)(SentinelValue * zoom[2]);
+                                            Points[q].X = (int)(PlotX * zoom[2]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Abs(Points[q].X) + inputs[1]) * zoom[2]);
                                             g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                            SentinelValue = SentinelValue + 1;
+                                            PlotX = PlotX + 1;
                                         }
-                                        SentinelValue = -50000;
+                                        PlotX = -50000;
                                     }
 
                                     break;
@@ -535,12 +535,12 @@ namespace 柒幻_几何精灵_2018
                                     {
                                         for (int q = 0; q < Points.Length; q++)
                                         {
-                                            Points[q].X = (int)(SentinelValue * zoom[0]);
+                                            Points[q].X = (int)(PlotX * zoom[0]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Pow(Points[q].X, 2) + inputs[1] * Points[q].X + inputs[2]) * zoom[0]);
                                             g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                            SentinelValue = SentinelValue + 1;
+                                            PlotX = PlotX + 1;
                                         }
-                                        SentinelValue = -50000;
+                                        PlotX = -50000;
                                     }
 
                                     break;
@@ -590,12 +590,12 @@ namespace 柒幻_几何精灵_2018
                                     {
                                         for (int q = 0; q < Points.Length; q++)
                                         {
-                                            Points[q].X = (int)(SentinelValue * zoom[0]);
+                                            Points[q].X = (int)(PlotX * zoom[0]);
                                             Points[q].Y = Convert.ToInt32(-Math.Abs(inputs[0] * Math.Pow(Points[q].X, 2) + inputs[1] * Points[q].X + inputs[2]) * zoom[0]);
                                             g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                            SentinelValue = SentinelValue + 1;
+                                            PlotX = PlotX + 1;
                                         }
-                                        SentinelValue = -50000;
+                                        PlotX = -50000;
                                     }
 
                                     break;
@@ -684,12 +684,12 @@ namespace 柒幻_几何精灵_2018
                                     {
                                         for (int q = 0; q < Points.Length; q++)
                                         {
-                                            Points[q].X = (int)(SentinelValue * zoom[0]);
+                                            Points[q].X = (int)(PlotX * zoom[0]);
                                             Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Pow(Points[q].X, 2) + inputs[1] * Math.Abs(Points[q].X) + inputs[2]) * zoom[0]);
                                             g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                            SentinelValue = SentinelValue + 1;
+                                            PlotX = PlotX + 1;
                                         }
-                                        SentinelValue = -50000;
+                                        PlotX = -50000;
                                     }
                                     break;
                             }
@@ -1018,12 +1018,12 @@ namespace 柒幻_几何精灵_2018
                                 {
                                     for (int q = 0; q < Points.Length; q++)
                                     {
-                                        Points[q].X = (int)(SentinelValue * zoom[1]);
+                                        Points[q].X = (int)(PlotX * zoom[1]);
                                         Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Sin(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1]);
                                         g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                        SentinelValue = SentinelValue + 1;
+                                        PlotX = PlotX + 1;
                                     }
-                                    SentinelValue = -50000;
+                                    PlotX = -50000;
                                 }
                             }
                             else
@@ -1339,12 +1339,12 @@ namespace 柒幻_几何精灵_2018
                                 {
                                     for (int q = 0; q < Points.Length; q++)
                                     {
-                                        Points[q].X = (int)(SentinelValue * zoom[1]);
+                                        Points[q].X = (int)(PlotX * zoom[1]);
                                         Points[q].Y = Convert.ToInt32(-(inputs[0] * Math.Cos(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1]);
                                         g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                        SentinelValue = SentinelValue + 1;
+                                        PlotX = PlotX + 1;
                                     }
-                                    SentinelValue = -50000;
+                                    PlotX = -50000;
                                 }
                             }
                             else
@@ -1513,12 +1513,12 @@ namespace 柒幻_几何精灵_2018
                                 {
                                     for (int q = 0; q < Points.Length; q++)
                                     {
-                                        Points[q].X = (int)(SentinelValue * zoom[1]);
+                                        Points[q].X = (int)(PlotX * zoom[1]);
                                         Points[q].Y = Convert.ToInt32(Math.Max(-FGpic.Height, Math.Min(FGpic.Height, -(inputs[0] * Math.Tan(inputs[1] * Math.PI * Points[q].X / 180 + inputs[2]) + inputs[3]) * zoom[1])));
                                         g.FillEllipse(Brushes.White, Points[q].X, Points[q].Y, 2, 2);
-                                        SentinelValue = SentinelValue + 1;
+                                        PlotX = PlotX + 1;
                                     }
-                                    SentinelValue = -50000;
+                                    PlotX = -50000;
                                 }
                             }
                             else

@@ -98,7 +98,7 @@ namespace 柒幻_几何精灵_2018
         int drawlength = 2;//笔尖粗细
         Point startpoint = new Point(0, 0);
         Point oldpoint = new Point(0, 0);
-        double SentinelValue = -50000;
+        double PlotX = -50000;
         bool lockf = false;//光标锁定
 
         double lastAnswer=0;
