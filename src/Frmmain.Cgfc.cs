@@ -292,7 +292,7 @@ namespace 柒幻_几何精灵_2018
                             break;
                         case "f.print":
                             for (int i = 0; i < 4; i++)
-                                txts_tbnn[i].Text = i < num.Length ? Convert.ToString(num[i]) : "";
+                                CoefficientBoxes[i].Text = i < num.Length ? Convert.ToString(num[i]) : "";
                             Print_Click(this, new EventArgs());
                             CGFC_print(err1, lbls_lbii, lbls_lbss);
                             break;

@@ -41,13 +41,13 @@ namespace 柒幻_几何精灵_2018
             //处理sqr前缀；
             err1.Visible = false;
             bool[] absqrt = new bool[4];
-            for (int index = 0; index < txts_tbnn.Count; index++)
+            for (int index = 0; index < CoefficientBoxes.Count; index++)
             {
-                if (txts_tbnn[index].Text.Length > 3)
+                if (CoefficientBoxes[index].Text.Length > 3)
                 {
-                    if (txts_tbnn[index].Text.Substring(0, 3) == "sqr")
+                    if (CoefficientBoxes[index].Text.Substring(0, 3) == "sqr")
                     {
-                        txts_tbnn[index].Text = txts_tbnn[index].Text.Substring(3);
+                        CoefficientBoxes[index].Text = CoefficientBoxes[index].Text.Substring(3);
                         absqrt[index] = true;
                     }
                     else
@@ -59,13 +59,13 @@ namespace 柒幻_几何精灵_2018
 
             //开方并载入参数；
             double[] inputs = new double[4];
-            for (int index = 0; index < txts_tbnn.Count; index++)
+            for (int index = 0; index < CoefficientBoxes.Count; index++)
             {
-                double.TryParse(txts_tbnn[index].Text, out inputs[index]);
+                double.TryParse(CoefficientBoxes[index].Text, out inputs[index]);
                 if (absqrt[index])
                 {
                     inputs[index] = Math.Sqrt(inputs[index]);
-                    txts_tbnn[index].Text = inputs[index].ToString();
+                    CoefficientBoxes[index].Text = inputs[index].ToString();
                 }
             }
 

@@ -52,7 +52,7 @@ namespace 柒幻_几何精灵_2018
 
             for (int i = 0; i < 4; i++)
             {
-                txts_tbnn[i].Text = "";
+                CoefficientBoxes[i].Text = "";
             }
             switch (absn)
             {
@@ -87,14 +87,14 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 2; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "k";
                     lbls_lbnn[1].Text = "b";
                     for (int i = 2; i < 4; i++)
                     {
                         lbls_lbnn[i].Visible = false;
-                        txts_tbnn[i].Visible = false;
+                        CoefficientBoxes[i].Visible = false;
                     }
                     switch (absn)
                     {
@@ -150,13 +150,13 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 3; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "a";
                     lbls_lbnn[1].Text = "b";
                     lbls_lbnn[2].Text = "c";
                     lbls_lbnn[3].Visible = false;
-                    txts_tbnn[3].Visible = false;
+                    CoefficientBoxes[3].Visible = false;
                     for (int i = 0; i < 4; i++)
                     {
                         lbls_lbii[i].Visible = true;
@@ -180,7 +180,7 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 4; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "A";
                     lbls_lbnn[1].Text = "ω";
@@ -210,7 +210,7 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 4; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "A";
                     lbls_lbnn[1].Text = "ω";
@@ -240,7 +240,7 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 4; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "A";
                     lbls_lbnn[1].Text = "ω";
@@ -268,14 +268,14 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 2; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "a";
                     lbls_lbnn[1].Text = "M";
                     for (int i = 2; i < 4; i++)
                     {
                         lbls_lbnn[i].Visible = false;
-                        txts_tbnn[i].Visible = false;
+                        CoefficientBoxes[i].Visible = false;
                     }
                     switch (absn)
                     {
@@ -330,14 +330,14 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 2; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "a";
                     lbls_lbnn[1].Text = "M";
                     for (int i = 2; i < 4; i++)
                     {
                         lbls_lbnn[i].Visible = false;
-                        txts_tbnn[i].Visible = false;
+                        CoefficientBoxes[i].Visible = false;
                     }
                     switch (absn)
                     {
@@ -392,13 +392,13 @@ namespace 柒幻_几何精灵_2018
                     for (int i = 0; i < 3; i++)
                     {
                         lbls_lbnn[i].Visible = true;
-                        txts_tbnn[i].Visible = true;
+                        CoefficientBoxes[i].Visible = true;
                     }
                     lbls_lbnn[0].Text = "k";
                     lbls_lbnn[1].Text = "a";
                     lbls_lbnn[2].Text = "M";
                     lbls_lbnn[3].Visible = false;
-                    txts_tbnn[3].Visible = false;
+                    CoefficientBoxes[3].Visible = false;
                     switch (absn)
                     {
                         case 0:

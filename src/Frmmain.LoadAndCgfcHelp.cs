@@ -50,10 +50,10 @@ namespace 柒幻_几何精灵_2018 {
             lbls_lbnn.Add(lbnn2);
             lbls_lbnn.Add(lbnn3);
             lbls_lbnn.Add(lbnn4);
-            txts_tbnn.Add(coefficientBox1);
-            txts_tbnn.Add(coefficientBox2);
-            txts_tbnn.Add(coefficientBox3);
-            txts_tbnn.Add(coefficientBox4);
+            CoefficientBoxes.Add(coefficientBox1);
+            CoefficientBoxes.Add(coefficientBox2);
+            CoefficientBoxes.Add(coefficientBox3);
+            CoefficientBoxes.Add(coefficientBox4);
             //定义缩放比例
             zoom[0] = 0.1f;     //缩小
             zoom[1] = 10f;      //放大

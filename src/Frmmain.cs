@@ -113,7 +113,7 @@ namespace 柒幻_几何精灵_2018
         List<Control> lbls_lbii = new List<Control>();
         List<Control> lbls_lbss = new List<Control>();
         List<Control> lbls_lbnn = new List<Control>();
-        List<Control> txts_tbnn = new List<Control>();
+        List<Control> CoefficientBoxes = new List<Control>();
 
         // 控件
         private System.ComponentModel.IContainer components;
