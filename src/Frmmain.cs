@@ -81,7 +81,6 @@ namespace 柒幻_几何精灵_2018
         byte smd=0;
         byte sfunc=0;
         byte sarr=0;
-        bool readyf = false;
         bool readyff = false;
         bool readya=false;
 
