@@ -540,12 +540,12 @@ namespace 柒幻_几何精灵_2018
                                                             }
                                                         case 1:
                                                             {
-                                                                ResultBox.Text = "圆" + "\r\n" + "　直径d　" + InputBox1.Text + "\r\n" + "　面积　" + ResultLabel1.Text + "\r\n" + "　周长　" + ResultLabel2.Text + "\r\n" + "　半径　" + ResultLabel3.Text;
+                                                                ResultBox.Text = "1/2圆" + "\r\n" + "　直径d　" + InputBox1.Text + "\r\n" + "　面积　" + ResultLabel1.Text + "\r\n" + "　周长　" + ResultLabel2.Text + "\r\n" + "　半径　" + ResultLabel3.Text;
                                                                 break;
                                                             }
                                                         case 2:
                                                             {
-                                                                ResultBox.Text = "圆" + "\r\n" + "　直径d　" + InputBox1.Text + "\r\n" + "　面积　" + ResultLabel1.Text + "\r\n" + "　周长　" + ResultLabel2.Text + "\r\n" + "　半径　" + ResultLabel3.Text;
+                                                                ResultBox.Text = "1/4圆" + "\r\n" + "　直径d　" + InputBox1.Text + "\r\n" + "　面积　" + ResultLabel1.Text + "\r\n" + "　周长　" + ResultLabel2.Text + "\r\n" + "　半径　" + ResultLabel3.Text;
                                                                 break;
                                                             }
                                                     }

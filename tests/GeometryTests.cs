@@ -78,6 +78,7 @@ namespace Tests
                 form.Get<ComboBox>("Combomethod").SelectedIndex = 1;
                 form.Type("InputBox1", "6", enter: true);
                 Assert.Equal(9 * Math.PI / 4, Number(form, "ResultLabel1"), 9);
+                Assert.StartsWith("1/4圆", form.Read("ResultBox"));
             });
         }
 
