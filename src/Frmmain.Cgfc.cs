@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -100,7 +101,7 @@ namespace 柒幻_几何精灵_2018
                         }
                         break;
                     case 7://y = a / x + k
-                        if (x == -a[1])
+                        if ((absn == 2 ? Math.Abs(x) : x) == -a[1])
                             break;
                         switch (absn)
                         {
@@ -108,10 +109,10 @@ namespace 柒幻_几何精灵_2018
                                 resultLabel.Text = $"f({x}) = {a[0] / (x + a[1]) + a[2]}";
                                 break;
                             case 1:
-                                resultLabel.Text = $"f({x}) = {Math.Abs(a[0] / (x + a[1]) + a[2])}";
+                                resultLabel.Text = $"|f({x})| = {Math.Abs(a[0] / (x + a[1]) + a[2])}";
                                 break;
                             case 2:
-                                resultLabel.Text = $"f({x}) = {a[0] / (Math.Abs(x) + a[1]) + a[2]}";
+                                resultLabel.Text = $"f(|{x}|) = {a[0] / (Math.Abs(x) + a[1]) + a[2]}";
                                 break;
                         }
                         break;
@@ -123,7 +124,7 @@ namespace 柒幻_几何精灵_2018
                 errorLabel.Visible = true;
                 errorLabel.Text = "未载入函数";
             }
-            if (typef == 7 && x == -a[1])
+            if (typef == 7 && (absn == 2 ? Math.Abs(x) : x) == -a[1])
             {
                 resultLabel.Visible = false;
                 errorLabel.Visible = true;
@@ -143,24 +144,24 @@ namespace 柒幻_几何精灵_2018
             else
                 return num * factorial(num - 1);
         }
-        public int Gcd(int a, int b)
+        public long Gcd(long a, long b)
         {
             if (b == 0)
                 return a;
             return Gcd(b, a % b);
         }
-        public int GcdN(int[] d, int len)
+        public long GcdN(int[] d, int len)
         {
             if (len == 1)
                 return d[0];
             return Gcd(d[len - 1], GcdN(d, len - 1));
         }
-        private int LCMN(int n, int[] num)
+        private long LCMN(int n, int[] num)
         {
-            int ans = num[0];
+            long ans = num[0];
             for (int i = 1; i < n; i++)
             {
-                int k = Gcd(ans, num[i]);
+                long k = Gcd(ans, num[i]);
                 ans = ans * num[i];
                 ans = ans / k;
             }
@@ -169,9 +170,9 @@ namespace 柒幻_几何精灵_2018
         private void CGFC_basis(int length, string name)
         {
             string tab = "    ";
-            commandTextBox.Text=commandTextBox.Text.Replace(".pi", Convert.ToString(Math.PI));
-            commandTextBox.Text = commandTextBox.Text.Replace(".e", Convert.ToString(Math.E));
-            commandTextBox.Text = commandTextBox.Text.Replace("ans", Convert.ToString(lastAnswer));
+            commandTextBox.Text=commandTextBox.Text.Replace(".pi", Convert.ToString(Math.PI, CultureInfo.InvariantCulture));
+            commandTextBox.Text = commandTextBox.Text.Replace(".e", Convert.ToString(Math.E, CultureInfo.InvariantCulture));
+            commandTextBox.Text = commandTextBox.Text.Replace("ans", Convert.ToString(lastAnswer, CultureInfo.InvariantCulture));
             try
             {
                 if (commandTextBox.Text.Substring(0,length+1) == name+" ")
@@ -179,7 +180,7 @@ namespace 柒幻_几何精灵_2018
                     string[] strSplit = commandTextBox.Text.Substring(length, commandTextBox.Text.Length - length).Split(',');
                     double[] num = new double[strSplit.Length];
                     for (int i = 0; i < num.Length; i++)
-                        num[i] = Convert.ToDouble(strSplit[i]);
+                        num[i] = Convert.ToDouble(strSplit[i], CultureInfo.InvariantCulture);
                     switch (name)
                     {
                         case "sum":
@@ -249,10 +250,10 @@ namespace 柒幻_几何精灵_2018
                     page.Visible = true;
                 try
                 {
-                    string[] strSplit = command.Substring(name.Length).Replace(".pi", Convert.ToString(Math.PI)).Replace(".e", Convert.ToString(Math.E)).Replace("ans", Convert.ToString(lastAnswer)).Split(',');
+                    string[] strSplit = command.Substring(name.Length).Replace(".pi", Convert.ToString(Math.PI, CultureInfo.InvariantCulture)).Replace(".e", Convert.ToString(Math.E, CultureInfo.InvariantCulture)).Replace("ans", Convert.ToString(lastAnswer, CultureInfo.InvariantCulture)).Split(',');
                     double[] num = new double[strSplit.Length];
                     for (int i = 0; i < num.Length; i++)
-                        num[i] = Convert.ToDouble(strSplit[i]);
+                        num[i] = Convert.ToDouble(strSplit[i], CultureInfo.InvariantCulture);
                     switch (name)
                     {
                         case "sum":

@@ -32,6 +32,10 @@ namespace Tests
                 Assert.Equal(new[] { "    输入有误" }, Run(form, "foo"));
                 Assert.Equal(new[] { "    输入有误" }, Run(form, "sum 1,x"));
                 Assert.Equal(new[] { "    输入有误" }, Run(form, "gcd 1.5,3"));
+                Assert.Equal(new[] { "    10000100000" }, Run(form, "lcm 100000,100001"));
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Equal(new[] { "    1,5" }, Run(form, "sum 1.25,.25"));
+                Assert.Equal(new[] { "    3" }, Run(form, "sum ans,1.5"));
             });
         }
 

@@ -104,9 +104,12 @@ namespace Tests
                 form.Type("coefficientBox3", "-3", enter: true);
                 Assert.Equal("y = -2/(|x|-1)-3", form.Read("lbss1"));
                 form.Type("inputTextBox", "-3", enter: true);
-                Assert.Equal("f(-3) = -4", form.Read("resultLabel"));
-                form.Type("inputTextBox", "1", enter: true);
+                Assert.Equal("f(|-3|) = -4", form.Read("resultLabel"));
+                form.Type("inputTextBox", "-1", enter: true);
                 Assert.Equal("输入错误", form.Read("errorLabel"));
+                form.Type("coefficientBox2", "1", enter: true);
+                form.Type("inputTextBox", "-1", enter: true);
+                Assert.Equal("f(|-1|) = -4", form.Read("resultLabel"));
             });
         }
 
