@@ -479,6 +479,7 @@ namespace 柒幻_几何精灵_2018
                     {
                         rtb.Select(start0, str.Length);
                         start0 = start0 + str.Length;
+                        count0++;
                         rtb.Focus();
                     }
                 }
@@ -521,6 +522,7 @@ namespace 柒幻_几何精灵_2018
         #region 画板
         private void TTnew_Click(object sender, EventArgs e)
         {
+            pl.Image?.Dispose();
             pl.Image = null;
         }
         private void TTopen_Click(object sender, EventArgs e)
@@ -531,13 +533,15 @@ namespace 柒幻_几何精灵_2018
             {
                 if (dlgopen.FileName.Length > 0)
                 {
-                    Image img0 = Image.FromFile(dlgopen.FileName);
+                    Image img0 = Image.FromStream(new MemoryStream(File.ReadAllBytes(dlgopen.FileName)));
+                    pl.Image?.Dispose();
                     pl.Image = img0;
                 }
             }
         }
         private void clearpl_Click(object sender, EventArgs e)
         {
+            pl.Image?.Dispose();
             pl.Image = null;
         }
         private void pl_MouseDown(object sender, MouseEventArgs e)
@@ -573,6 +577,7 @@ namespace 柒幻_几何精灵_2018
                         Pen myPen = new Pen(Color.FromArgb(224, 224, 225), drawlength);
                         g.DrawLine(myPen, oldpoint, new Point(e.X, e.Y));
                         g2.DrawLine(myPen, oldpoint, new Point(e.X, e.Y));
+                        myPen.Dispose();
                         oldpoint.X = e.X;
                         oldpoint.Y = e.Y;
                     }
@@ -581,16 +586,18 @@ namespace 柒幻_几何精灵_2018
                         Pen myPen = new Pen(Color.FromArgb(40, 40, 40), drawlength);
                         g.DrawLine(myPen, oldpoint, new Point(e.X, e.Y));
                         g2.DrawLine(myPen, oldpoint, new Point(e.X, e.Y));
+                        myPen.Dispose();
                         oldpoint.X = e.X;
                         oldpoint.Y = e.Y;
                     }
                 }
             }
+            g.Dispose();
+            g2.Dispose();
         }
         private void pl_MouseUp(object sender, MouseEventArgs e)
         {
             drawing = false;
-            erasing = false;
             if (erasing == false)
             {
                 Graphics g = pl.CreateGraphics();
@@ -607,7 +614,10 @@ namespace 柒幻_几何精灵_2018
                 {
                     g.DrawEllipse(myPen, startpoint.X, startpoint.Y, e.X - startpoint.X, e.Y - startpoint.Y);
                 }
+                myPen.Dispose();
+                g.Dispose();
             }
+            erasing = false;
         }
         private void 铅笔ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -719,6 +729,7 @@ namespace 柒幻_几何精灵_2018
                 {
                     rtb.Select(start0, str.Length);
                     start0 = start0 + str.Length;
+                    count0++;
                     rtb.Focus();
                     return;
                 }

@@ -59,6 +59,8 @@ namespace Tests
                 Assert.Equal(Board, At(pl, 70, 30).ToArgb());
                 Driver.Raise(pl, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 120, 30, 0));
                 Assert.Equal(Ink, At(pl, 70, 30).ToArgb());
+                Drag(pl, MouseButtons.Right, new Point(200, 30), new Point(300, 30));
+                Assert.Equal(Board, At(pl, 250, 30).ToArgb());
                 form.ClickOn("矩形工具ToolStripMenuItem");
                 Drag(pl, MouseButtons.Left, new Point(20, 60), new Point(120, 160));
                 Assert.Equal(Ink, At(pl, 20, 110).ToArgb());
@@ -83,8 +85,10 @@ namespace Tests
                 form.ClickOn("Lblopenpic");
                 Assert.True(form.Get<Panel>("pf_pl").Visible);
                 Assert.Equal(new Size(30, 20), pl.Image.Size);
+                var opened = pl.Image;
                 form.ClickOn("clearpl");
                 Assert.Null(pl.Image);
+                Assert.Throws<System.ArgumentException>(() => opened.Width);
                 Driver.AnswerFileDialog(file);
                 form.ClickOn("图片ToolStripMenuItem");
                 Assert.NotNull(pl.Image);
