@@ -2115,6 +2115,8 @@ namespace 柒幻_几何精灵_2018
                 err1on();
                 lblcalcf1.Text = "未载入";
             }
+            p.Dispose();
+            g.Dispose();
         }
     }
 }
